@@ -16,8 +16,9 @@ namespace PB.Tests;
 
 public class JobTests {
   internal static T RoundTrip<T>(T message, MessageParser<T> parser) where T : IMessage<T> {
-    AssertWireMatches(message.Descriptor, message.ToByteString());
-    var back = parser.ParseFrom(message.ToByteArray());
+    var bytes = message.ToByteString();
+    AssertWireMatches(message.Descriptor, bytes);
+    var back = parser.ParseFrom(bytes);
     Assert.Equal(message, back);
     return back;
   }
