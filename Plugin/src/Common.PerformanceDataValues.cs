@@ -15,7 +15,7 @@ namespace Plugin {
         static PerformanceData() {
           // Reading the file descriptor forces the static initialisation of Plugin.Plugin before
           // this type is used, so descriptors and accessor tables are ready.
-          object.ReferenceEquals((object)global::Plugin.Plugin.Descriptor, null);
+          object.ReferenceEquals(global::Plugin.Plugin.Descriptor, null);
         }
         #endregion
         
@@ -640,7 +640,7 @@ namespace Plugin {
             static IntValue() {
               // Same reason as the outer type: the file descriptor must be initialised before
               // IntValue's descriptor and accessors are looked up.
-              object.ReferenceEquals((object)global::Plugin.Plugin.Descriptor, null);
+              object.ReferenceEquals(global::Plugin.Plugin.Descriptor, null);
             }
           }
           

@@ -210,38 +210,38 @@ namespace Plugin {
         /// not return a partial message.
         /// </summary>
         public static Attachment ParseFrom(pb::ByteString data) {
-          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+          return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         public static Attachment ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
         }
         public static Attachment ParseFrom(byte[] data) {
-          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+          return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         public static Attachment ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
         }
         public static Attachment ParseFrom(global::System.IO.Stream input) {
-          return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+          return CreateBuilder().MergeFrom(input).BuildParsed();
         }
         public static Attachment ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
         }
         /// <summary>
         /// The input carries a length prefix, so several messages can be read one after another
         /// from the same stream.
         /// </summary>
         public static Attachment ParseDelimitedFrom(global::System.IO.Stream input) {
-          return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+          return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
         }
         public static Attachment ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
         }
         public static Attachment ParseFrom(pb::ICodedInputStream input) {
-          return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+          return CreateBuilder().MergeFrom(input).BuildParsed();
         }
         public static Attachment ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
         }
         /// <summary>
         /// This freezes both lists in place and returns this, so it can be chained in field
@@ -809,25 +809,25 @@ namespace Plugin {
         /// BuildParsed rejects input without an alias or with an incomplete value message.
         /// </summary>
         public static PerformanceData ParseFrom(pb::ByteString data) {
-          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+          return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         public static PerformanceData ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
         }
         public static PerformanceData ParseFrom(byte[] data) {
-          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+          return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         public static PerformanceData ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
         }
         public static PerformanceData ParseFrom(global::System.IO.Stream input) {
-          return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+          return CreateBuilder().MergeFrom(input).BuildParsed();
         }
         public static PerformanceData ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
         }
         public static PerformanceData ParseDelimitedFrom(global::System.IO.Stream input) {
-          return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+          return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
         }
       }
     }

@@ -316,38 +316,38 @@ namespace Plugin
         public static Header ParseFrom(pb::ByteString data) {
           // BuildParsed, unlike Build, reports a missing required field as a protocol error raised
           // during parsing.
-          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+          return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         public static Header ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
         }
         public static Header ParseFrom(byte[] data) {
-          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+          return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         public static Header ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
         }
         public static Header ParseFrom(global::System.IO.Stream input) {
-          return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+          return CreateBuilder().MergeFrom(input).BuildParsed();
         }
         public static Header ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
         }
         /// <summary>
         /// Reads a varint length prefix first, so several Headers can follow one another in one
         /// stream.
         /// </summary>
         public static Header ParseDelimitedFrom(global::System.IO.Stream input) {
-          return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+          return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
         }
         public static Header ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
         }
         public static Header ParseFrom(pb::ICodedInputStream input) {
-          return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+          return CreateBuilder().MergeFrom(input).BuildParsed();
         }
         public static Header ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-          return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+          return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
         }
 
         /// <summary>
